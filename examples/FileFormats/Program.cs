@@ -3,7 +3,7 @@ using GalleVan.Common.DataManager.Contracts.Entities;
 
 if (args.Length == 0)
 {
-    Console.WriteLine("usage: FileFormats <file name>...");
+    Console.Error.WriteLine("usage: FileFormats <file name>...");
     return 1;
 }
 
